@@ -1,4 +1,3 @@
-using System.Configuration;
 using DeductionSpace.Properties;
 using Xunit;
 
@@ -7,7 +6,7 @@ namespace DeductionSpace.Tests {
         [Fact]
         public void DefaultIsOneSynchronizedStoreThatSavesAndReloads() {
             Assert.Same(Settings.Default, Settings.Default);
-            Assert.True(((SettingsBase)Settings.Default).IsSynchronized);
+            Assert.True(Settings.Default.IsSynchronized);
             Settings.Default.Save();
             Settings.Default.Reload();
         }
